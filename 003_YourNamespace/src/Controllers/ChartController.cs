@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using Microsoft.AspNetCore.Mvc;
+using YourNamespace.Models;
+
+namespace YourNamespace.Controllers
+{
+    public class ChartController : Controller
+    {
+        public ActionResult Index()
+        {
+            // Values are fixed; every request gets the same five-point series in this order.
+            var model = new ChartModel { Data = new List<int> { 300, 50, 100, 250, 320 } };
+
+            return View(model);
+        }
+    }
+}
