@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace YourNamespace.Controllers
 {
-    public class ChartController : Controller
+    public partial class ChartController : Controller
     {
         public ActionResult Index()
         {

@@ -4,9 +4,9 @@ using YourNamespace.Models;
 
 namespace YourNamespace.Controllers
 {
-    public class ChartController : Controller
+    public partial class ChartController : Controller
     {
-        public ActionResult Index()
+        public ActionResult Bar()
         {
             // Each value lines up by position with the label below, so 50 belongs to "Yellow";
             // reordering one list without the other mismatches the chart.

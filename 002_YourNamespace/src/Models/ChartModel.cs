@@ -5,9 +5,11 @@ namespace YourNamespace.Models
     /// <summary>
     /// Data and Labels are paired by index, so both lists must hold the same count and order.
     /// </summary>
-    public class ChartModel
+    public partial class ChartModel
     {
+        /// <summary>
+        /// Not initialized, so Data is null until a caller assigns it.
+        /// </summary>
         public List<int> Data { get; set; }
-        public List<string> Labels { get; set; }
     }
 }

@@ -4,9 +4,9 @@ using YourNamespace.Models;
 
 namespace YourNamespace.Controllers
 {
-    public class ChartController : Controller
+    public partial class ChartController : Controller
     {
-        public ActionResult Index()
+        public ActionResult Pie()
         {
             // Values are fixed; every request gets the same five-point series in this order.
             var model = new ChartModel { Data = new List<int> { 300, 50, 100, 250, 320 } };
