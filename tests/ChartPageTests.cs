@@ -17,6 +17,7 @@ namespace YourNamespace.Tests
         // Each page must carry its part's data into the chart script, as the controller wrote it.
         [Theory]
         [InlineData("/", "[\"January\",\"February\",\"March\",\"April\",\"May\"]", "[65,59,80,81,56]", "[28,48,40,19,86]")]
+        [InlineData("/Chart/Bar", "[\"Red\",\"Blue\",\"Yellow\",\"Green\"]", "[10,20,50,40]")]
         public async Task PageHoldsItsChartData(string url, params string[] expected)
         {
             string page = await client.GetStringAsync(url);
