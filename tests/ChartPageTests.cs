@@ -18,6 +18,7 @@ namespace YourNamespace.Tests
         [Theory]
         [InlineData("/", "[\"January\",\"February\",\"March\",\"April\",\"May\"]", "[65,59,80,81,56]", "[28,48,40,19,86]")]
         [InlineData("/Chart/Bar", "[\"Red\",\"Blue\",\"Yellow\",\"Green\"]", "[10,20,50,40]")]
+        [InlineData("/Chart/Pie", "[300,50,100,250,320]")]
         public async Task PageHoldsItsChartData(string url, params string[] expected)
         {
             string page = await client.GetStringAsync(url);
