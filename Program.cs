@@ -6,5 +6,5 @@ builder.Services.AddControllersWithViews();
 
 var app = builder.Build();
 app.UseStaticFiles();
-app.MapControllerRoute("default", "{controller=Chart}/{action=Index}/{id?}");
+app.MapControllerRoute("default", "{controller=Chart}/{action=Index}");
 app.Run();
